@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+namespace G200_configuration_tool
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new G200MainFrame());
+            
+            
+        }
+    }
+}
