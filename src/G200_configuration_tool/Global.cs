@@ -65,6 +65,8 @@ namespace G200_configuration_tool
         public const int IF_MODEM_RAD_LS_FSK_600_1200 = 5;
         public const int IF_RS485 = 6;
 
+        public const string CRLF = "\r\n";
+
         public const int WM_VSCROLL = 277;
         public const int SB_BOTTOM = 7;
 

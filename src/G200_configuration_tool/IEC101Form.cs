@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using LibXmlConfigEdit;
 
 namespace G200_configuration_tool
 {

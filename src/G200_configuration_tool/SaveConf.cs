@@ -15,6 +15,9 @@ namespace G200_configuration_tool
         public const int EXPORT_EVENT_LOG = 3;
         public const int EXPORT_CONF = 4;
 
+        /* origin of an exported text file */
+        public enum Origin { PROTOCOL_TRACE = EXPORT_PROTOCOL_TRACES, RADIO_TRACE = EXPORT_RADIO_TRACES, EVENTLOG = EXPORT_EVENT_LOG }
+
         /* max sequence construct for writing configuration */
         public const int MAX_WRITE_SEQ = 7;
         public const int MAX_WRITE_GPRS_SEQ = 7;

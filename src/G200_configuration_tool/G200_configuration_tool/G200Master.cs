@@ -14,6 +14,17 @@ using System.Windows.Forms;
 
 namespace G200_configuration_tool
 {
+    /* ids of the tasks that G200IOManage hands to G200Master.updateTask */
+    class myTaskManager
+    {
+        public enum TaskIDs
+        {
+            GUIUPDATE_AND_ECHO_TASKID = Global.CALL_PARSE_DATA,
+            RESETTIMER3_TASKID = Global.CALL_RESET_TIMER_NULL,
+            ECHOCOMMANDS_TASKID = Global.CALL_UPDATE_LOG
+        }
+    }
+
     class G200Master
     {
         private bool isAllowFormClosing = true;

@@ -4,6 +4,16 @@ using System.Windows.Forms;
 
 namespace G200_configuration_tool
 {
+    public static class G200_EMU
+    {
+        /* first generation Modbus G200: neuMonI serial, neuMonIV GPRS */
+        public enum FirstGenModbusVarient : uint
+        {
+            neuMonI = Global.MODBUS_RS232_TYPE,
+            neuMonIV = Global.MODBUS_GPRS_TYPE
+        }
+    }
+
     public partial class ModbusForm : Form
     {
         public delegate void MyDelegate(string command);
