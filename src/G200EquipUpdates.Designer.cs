@@ -209,6 +209,7 @@ namespace G200_configuration_tool
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.G200EquipUpdates_Load);
             this.Leave += new System.EventHandler(this.G200EquipUpdates_Leave);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.G200EquipUpdates_Leave);
             this.gb_EquipmentStates.ResumeLayout(false);
             this.gb_GSM_Equipment_States.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -551,6 +551,7 @@ namespace G200_configuration_tool
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.FliteCounters_Load);
             this.Leave += new System.EventHandler(this.FliteCounters_Leave);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FliteCounters_Leave);
             this.gb_CommDiag.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -143,6 +143,8 @@ namespace G200_configuration_tool
             t.Start();
             Thread.Sleep(WINK_RSSI_SHOW_DELAY);
             InitializeComponent();
+            // Mono: an MDI child both maximized and docked Fill resizes itself without end (grey, frozen window); maximized, it fills the client anyway
+            Controls.OfType<MdiClient>().First().ControlAdded += (s, e) => e.Control.VisibleChanged += (s2, e2) => { if (((Form)s2).WindowState == FormWindowState.Maximized) ((Form)s2).Dock = DockStyle.None; };
             menuStrip.Renderer = new MyRenderer();
             o_G200Master = G200Master.InstanceCreation();
             o_G200Master.initializeAllObjects();

@@ -2289,6 +2289,7 @@ namespace G200_configuration_tool
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.G200FliteUpdates_Load);
             this.Leave += new System.EventHandler(this.leave);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.leave);
             this.gb_Flite_Current_Values.ResumeLayout(false);
             this.gb_Equipment_States.ResumeLayout(false);
             this.gb_Flite_Current_Operation.ResumeLayout(false);

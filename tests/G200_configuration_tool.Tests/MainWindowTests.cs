@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace G200_configuration_tool.Tests
+{
+    public class MainWindowTests
+    {
+        [Fact]
+        public void ClockShowsTheG200TimeAndSetsItToThePcTime()
+        {
+            MainWindow.Connect("G200M");
+            MainWindow.Click("clockToolStripMenuItem");
+            Form clock = MainWindow.Frame.MdiChildren.OfType<Clock>().Single();
+            MainWindow.Pump(1500);
+            Assert.Contains("GETDATE", MainWindow.Commands());
+
+            MainWindow.Frame.parseData("DATE,1,0A1E2D0E030A0C1A");
+            Assert.Equal("10/12/26 14:45:30.00", MainWindow.Control<Label>(clock, "lbl_G200TimeValue").Text);
+
+            MainWindow.Control<Button>(clock, "btn_SetTime").PerformClick();
+            MainWindow.Pump(400);
+            string setDate = MainWindow.Commands().Single(c => c.StartsWith("SETDATE,"));
+            DATE sent = Global.StringToDate(setDate.Substring(8));
+            DateTime now = DateTime.Now;
+            Assert.Equal(now.Day, sent.day);
+            Assert.Equal(now.Month, sent.mon);
+            Assert.Equal(now.Year % 100, sent.year);
+            Assert.True(Math.Abs(now.Hour * 60 + now.Minute - (sent.hour * 60 + sent.min)) <= 1);
+
+            MainWindow.Click("stationToolStripMenuItem");
+            MainWindow.Pump(300);
+            Assert.DoesNotContain("GETDATE", MainWindow.Commands());
+        }
+
+        [Fact]
+        public void LanguageMenuSwitchesTheTextsToFrenchAndBack()
+        {
+            ToolStripMenuItem language = MainWindow.Menu("languageToolStripMenuItem");
+            language.DropDownItems.Cast<ToolStripItem>().Single(i => (string)i.Tag == "FR").PerformClick();
+            Assert.Equal("Paramètres", MainWindow.Menu("settingsToolStripMenuItem").Text);
+            Assert.Equal("Horloge...", MainWindow.Menu("clockToolStripMenuItem").Text);
+
+            language.DropDownItems.Cast<ToolStripItem>().Single(i => (string)i.Tag == "EN").PerformClick();
+            Assert.Equal("Settings", MainWindow.Menu("settingsToolStripMenuItem").Text);
+        }
+
+        [Theory]
+        [InlineData("G200M")]
+        [InlineData("G2MGPRS")]
+        [InlineData("G2IEC")]
+        [InlineData("G2DRS232")]
+        [InlineData("G2DMOD")]
+        [InlineData("G2DGPRS")]
+        public void EveryScreenOpensAndClosesWithoutChangingTheConfiguration(string tagApp)
+        {
+            MainWindow.Connect(tagApp);
+            Assert.True(ReadConfig.IsG200UpToDate());
+            string[] screens = { "stationToolStripMenuItem", "modemToolStripMenuItem", "protocolToolStripMenuItem", "overallToolStripMenuItem",
+                "g200InformationToolStripMenuItem", "fliteInformationToolStripMenuItem", "identificationToolStripMenuItem",
+                "faultDetectionToolStripMenuItem", "manufacturerToolStripMenuItem", "G200CMtoolStripMenuItem", "FlitesCMtoolStripMenuItem",
+                "fliteInfosToolStripMenuItem", "eventLogToolStripMenuItem", "protocolTraceToolStripMenuItem", "radioTraceToolStripMenuItem",
+                "clockToolStripMenuItem", "aTCommandToolStripMenuItem" };
+            foreach (string screen in screens)
+            {
+                MainWindow.Click(screen);
+                Assert.Single(MainWindow.Frame.MdiChildren);
+            }
+            MainWindow.Click("stationToolStripMenuItem");
+            Assert.True(ReadConfig.IsG200UpToDate());
+        }
+    }
+}
