@@ -102,6 +102,7 @@ namespace G200Stub
         {
             lock (sync)
             {
+                Console.Error.WriteLine("-> " + frame);
                 byte[] bytes = Encoding.ASCII.GetBytes(frame + "\r\n");
                 output.Write(bytes, 0, bytes.Length);
                 output.Flush();
@@ -116,6 +117,7 @@ namespace G200Stub
         void Handle(string cmd)
         {
             string[] p = cmd.Split(',');
+            Console.Error.WriteLine("<- " + cmd);
             lock (this)
             {
                 switch (p[0])
@@ -319,6 +321,7 @@ namespace G200Stub
 
         void StoreTable(byte[] addresses, byte[] logicals)
         {
+            int logged = events.Count;
             for (int i = 0; i < 9; i++)
             {
                 table[i] = addresses.Skip(6 * i).Take(6).ToArray();
@@ -326,7 +329,7 @@ namespace G200Stub
                 if (logical[i] > 0 && Find(table[i]) != null)
                     Log(0x4B + 0x10 * (logical[i] - 1));  // flite presence
             }
-            SendEvents(events.Skip(events.Count - table.Count(a => Find(a) != null)));
+            SendEvents(events.Skip(logged));
         }
 
         void Wink(byte[] address)
