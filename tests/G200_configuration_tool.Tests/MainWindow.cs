@@ -40,9 +40,10 @@ namespace G200_configuration_tool.Tests
         }
 
         // the G200 answers INIT and RUN: APP, then its CONFIG (here the default configuration of its type) and STAT
-        internal static void Connect(string tagApp)
+        internal static void Connect(string tagApp, string stationName = "POSTE 1")
         {
             ConfigurationTests.Connect(tagApp);
+            Global.ConvertStringIntoArray(ref Global.G200Config.name, stationName, Global.NAME_LEN);
             Appfields app = Global.G200AppFields;
             string config = ConfigurationTests.Export();
             Frame.parseData(string.Format("APP,{0},{1:X2},{2},{3}", app.TagApp, app.ConfVersion, app.Equipement, app.StrVersion));
@@ -73,9 +74,19 @@ namespace G200_configuration_tool.Tests
             Pump(50);
         }
 
+        internal static T Screen<T>() where T : Form
+        {
+            return Frame.MdiChildren.OfType<T>().Single();
+        }
+
         internal static T Control<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
+        }
+
+        internal static string Text(Form form, string name)
+        {
+            return form.Controls.Find(name, true).Single().Text;
         }
 
         // what the tool has queued for the G200 since the last call
