@@ -27,11 +27,11 @@ namespace G200Stub
         // type tag -> (type byte, configuration version, equipment, software version, modem type in STAT)
         static readonly Dictionary<string, object[]> Types = new Dictionary<string, object[]>
         {
-            { "G2DGPRS",  new object[] { 93,  3, "\"G200 DNP3 GPRS\"", "\"3.30\"", 6 } },
+            { "G2DGPRS",  new object[] { 93,  3, "\"G200 DNP3 GPRS\"", "\"3.30\"", 0 } },
             { "G2DMOD",   new object[] { 92,  3, "\"G200 DNP3 MODEM HAYES\"", "\"2.30\"", 10 } },
             { "G2DRS232", new object[] { 91,  3, "\"G200 DNP3 RS232\"", "\"2.30\"", 4 } },
             { "G2IEC",    new object[] { 100, 2, "\"G200 IEC 60870-5-101\"", "\"1.02\"", 2 } },
-            { "G2MGPRS",  new object[] { 105, 1, "\"G200 Modbus GPRS\"", "\"2.01\"", 4 } },
+            { "G2MGPRS",  new object[] { 105, 1, "\"G200 Modbus GPRS\"", "\"2.01\"", 0 } },
             { "G200M",    new object[] { 104, 1, "\"G200 Modbus\"", "\"2.00\"", 2 } },
         };
         static readonly string[] KnownAT = { "AT", "ATE0", "ATE1", "AT&F", "AT&V", "AT&W", "ATH", "ATI", "ATDL", "AT+CSQ", "AT+CREG?", "AT+CPIN?", "AT+CMEE=1" };
