@@ -35,6 +35,39 @@ namespace G200_configuration_tool.Tests
         }
 
         [Fact]
+        public void StationNameEditLightsSaveUntilCancelled()
+        {
+            MainWindow.Connect("G200M");
+            MainWindow.Click("stationToolStripMenuItem");
+            ToolStripItem save = MainWindow.Frame.Controls.OfType<StatusStrip>().Single().Items["lbl_SavetoolStripStatus"];
+            Assert.False(save.Enabled);
+
+            MainWindow.Control<TextBox>(MainWindow.Screen<StationInfoForm>(), "Name_textBox").Text = "POSTE 9";
+            Assert.Equal("POSTE 9\0\0", System.Text.Encoding.ASCII.GetString(Global.G200Config.name));
+            Assert.True(save.Enabled);
+
+            MainWindow.Frame.Controls.OfType<StatusStrip>().Single().Items["lbl_CanceltoolStripStatus"].PerformClick();
+            Assert.False(save.Enabled);
+            MainWindow.Pump(300);
+            Assert.Contains("INIT", MainWindow.Commands());
+        }
+
+        [Fact]
+        public void ManufacturerWinkTestWinksTheTypedAddress()
+        {
+            MainWindow.Connect("G200M", "sorho___");
+            MainWindow.Click("manufacturerToolStripMenuItem");
+            Form screen = MainWindow.Screen<IdentifyFlite_Admin>();
+            MainWindow.Control<TextBox>(screen, "txt_SerialNumber_Test").Text = "0a1b2c3d4e05";
+            MainWindow.Control<Button>(screen, "btn_Wink_Test").PerformClick();
+            MainWindow.Pump(300);
+            Assert.Contains("WINK,0A1B2C3D4E05", MainWindow.Commands());
+            MainWindow.Frame.parseData("WINKOK,7");
+            MainWindow.Pump(300);
+            Assert.Equal("OK", MainWindow.Text(screen, "lbl_Status_test"));
+        }
+
+        [Fact]
         public void LanguageMenuSwitchesTheTextsToFrenchAndBack()
         {
             ToolStripMenuItem language = MainWindow.Menu("languageToolStripMenuItem");
