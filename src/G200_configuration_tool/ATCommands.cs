@@ -406,6 +406,7 @@ namespace G200_configuration_tool
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ATCommands_FormClosing);
             this.Load += new System.EventHandler(this.ATCommands_Load);
             this.Leave += new System.EventHandler(this.leave);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.leave);
             this.grp_ATCommand.ResumeLayout(false);
             this.grp_ATCommand.PerformLayout();
             this.ResumeLayout(false);
