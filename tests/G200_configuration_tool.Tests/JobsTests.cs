@@ -18,28 +18,24 @@ namespace G200_configuration_tool.Tests
             MainWindow.Click("identificationToolStripMenuItem");
             IdentifyFlite screen = MainWindow.Screen<IdentifyFlite>();
             MainWindow.Control<Button>(screen, "btn_IdentifyFlites").PerformClick();
-            MainWindow.Pump(300);
-            Assert.Contains("NOSERIE,01", MainWindow.Commands());
+            Assert.Equal("NOSERIE,01", MainWindow.WaitFor("NOSERIE"));
             MainWindow.Frame.parseData("NOSERIE," + Address1);
             MainWindow.Frame.parseData("NOSERIE," + Address2);
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { new KeyEventArgs(Keys.Escape) });
-            MainWindow.Pump(300);
-            Assert.Contains("NOSERIE,00," + Address1 + Address2 + string.Concat(Enumerable.Repeat("FFFFFFFFFFFF", 7)) + ",000000000000000000", MainWindow.Commands());
+            Assert.Equal("NOSERIE,00," + Address1 + Address2 + string.Concat(Enumerable.Repeat("FFFFFFFFFFFF", 7)) + ",000000000000000000", MainWindow.WaitFor("NOSERIE"));
             Assert.Equal(Address2, Global.ToHex(Global.c_flite.physical_adr[1]));
 
             MainWindow.Control<Button>(screen, "btn_Wink_Flite2").PerformClick();
-            MainWindow.Pump(300);
-            Assert.Contains("WINK," + Address2, MainWindow.Commands());
+            Assert.Equal("WINK," + Address2, MainWindow.WaitFor("WINK"));
             MainWindow.Frame.parseData("WINKOK,1");
-            MainWindow.Pump(300);
+            MainWindow.WaitUntil(() => MainWindow.Text(screen, "lbl_status_flite2") == "OK");
             Assert.Equal("OK", MainWindow.Text(screen, "lbl_status_flite2"));
 
-            MainWindow.Pump(2300);
+            MainWindow.WaitUntil(() => MainWindow.Text(screen, "lbl_status_flite2") == "");
             MainWindow.Control<Button>(screen, "btn_RSSI_Flite1").PerformClick();
-            MainWindow.Pump(300);
-            Assert.Contains("REQRSSI," + Address1, MainWindow.Commands());
+            Assert.Equal("REQRSSI," + Address1, MainWindow.WaitFor("REQRSSI"));
             MainWindow.Frame.parseData("RESRSSI,0,42");
-            MainWindow.Pump(300);
+            MainWindow.WaitUntil(() => MainWindow.Text(screen, "lbl_status_flite1") != "");
             Assert.Equal("84%", MainWindow.Text(screen, "lbl_status_flite1"));
         }
 
@@ -93,7 +89,7 @@ namespace G200_configuration_tool.Tests
             MainWindow.Frame.parseData("EED,02,00,00,33172012848A0C1A,40372012018A0C1A");
             MainWindow.Click("eventLogToolStripMenuItem");
             Form screen = MainWindow.Screen<EventLogForm>();
-            MainWindow.Pump(700);
+            MainWindow.WaitUntil(() => MainWindow.Text(screen, "Events_textBox").Contains("001"));
             string[] lines = MainWindow.Text(screen, "Events_textBox").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal(new[] { "000 - 10/12/26 18:32:23.51 -  Equipment start", "001 - 10/12/26 18:32:55.64 -  WINK OK" }, lines);
 
@@ -109,14 +105,14 @@ namespace G200_configuration_tool.Tests
             MainWindow.Frame.parseData("TR,10,0A1E2D0E030A0C1A," + Global.ToHex(System.Text.Encoding.ASCII.GetBytes("ATD0123")));
             MainWindow.Frame.parseData("TR,14,0A1E2D0E030A0C1A,");
             MainWindow.Click("protocolTraceToolStripMenuItem");
-            MainWindow.Pump(700);
+            MainWindow.WaitUntil(() => MainWindow.Text(MainWindow.Screen<ProtocolTraceForm>(), "ProtocolTrace_textBox").Contains("Disconnected"));
             string protocol = MainWindow.Text(MainWindow.Screen<ProtocolTraceForm>(), "ProtocolTrace_textBox");
             Assert.Contains("10/12/26 14:45:30.10 Calling in progress - ATD0123", protocol);
             Assert.Contains("10/12/26 14:45:30.10 Disconnected", protocol);
 
             MainWindow.Frame.parseData("TR_FLITE,01,0A1E2D0E030A0C1A,020B00200A1B2C3D4E0102");
             MainWindow.Click("radioTraceToolStripMenuItem");
-            MainWindow.Pump(700);
+            MainWindow.WaitUntil(() => MainWindow.Text(MainWindow.Screen<RadioTraceForm>(), "RadioTrace_textBox") != "");
             Assert.Contains("10/12/26 14:45:30.10 REQ_SEND_FRAME           >> 02 0B 00 20 0A 1B 2C 3D 4E 01 02",
                 MainWindow.Text(MainWindow.Screen<RadioTraceForm>(), "RadioTrace_textBox"));
         }
@@ -132,7 +128,7 @@ namespace G200_configuration_tool.Tests
             MainWindow.Control<Button>(screen, "btn_ATCommand").PerformClick();
             Assert.Contains("ATCOMMAND,41542B435351" + string.Concat(Enumerable.Repeat("00", 19)), MainWindow.Commands());
             MainWindow.Frame.parseData("AT_ANSWER,4F4B00");
-            MainWindow.Pump(100);
+            MainWindow.WaitUntil(() => MainWindow.Text(screen, "txt_ans_ATCommand") != "");
             Assert.Equal("OK", MainWindow.Text(screen, "txt_ans_ATCommand"));
         }
     }

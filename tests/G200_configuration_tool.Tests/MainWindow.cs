@@ -53,6 +53,28 @@ namespace G200_configuration_tool.Tests
             Commands();
         }
 
+        // pumps the window's timer until the tool queues a command that starts so, or 5 s have passed
+        internal static string WaitFor(string start)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            string command = "";
+            while (DateTime.Now < end)
+            {
+                while (G200Master.InstanceCreation().getCommandQueueObject().retrieveData(ref command))
+                    if (command.StartsWith(start))
+                        return command;
+                Pump(20);
+            }
+            return null;
+        }
+
+        internal static void WaitUntil(Func<bool> shown)
+        {
+            DateTime end = DateTime.Now.AddSeconds(5);
+            while (!shown() && DateTime.Now < end)
+                Pump(20);
+        }
+
         internal static ToolStripMenuItem Menu(string name)
         {
             return All(Frame.MainMenuStrip.Items).First(i => i.Name == name);

@@ -13,15 +13,13 @@ namespace G200_configuration_tool.Tests
             MainWindow.Connect("G200M");
             MainWindow.Click("clockToolStripMenuItem");
             Form clock = MainWindow.Frame.MdiChildren.OfType<Clock>().Single();
-            MainWindow.Pump(1500);
-            Assert.Contains("GETDATE", MainWindow.Commands());
+            Assert.Equal("GETDATE", MainWindow.WaitFor("GETDATE"));
 
             MainWindow.Frame.parseData("DATE,1,0A1E2D0E030A0C1A");
             Assert.Equal("10/12/26 14:45:30.00", MainWindow.Control<Label>(clock, "lbl_G200TimeValue").Text);
 
             MainWindow.Control<Button>(clock, "btn_SetTime").PerformClick();
-            MainWindow.Pump(400);
-            string setDate = MainWindow.Commands().Single(c => c.StartsWith("SETDATE,"));
+            string setDate = MainWindow.WaitFor("SETDATE,");
             DATE sent = Global.StringToDate(setDate.Substring(8));
             DateTime now = DateTime.Now;
             Assert.Equal(now.Day, sent.day);
@@ -48,8 +46,7 @@ namespace G200_configuration_tool.Tests
 
             MainWindow.Frame.Controls.OfType<StatusStrip>().Single().Items["lbl_CanceltoolStripStatus"].PerformClick();
             Assert.False(save.Enabled);
-            MainWindow.Pump(300);
-            Assert.Contains("INIT", MainWindow.Commands());
+            Assert.Equal("INIT", MainWindow.WaitFor("INIT"));
         }
 
         [Fact]
@@ -60,10 +57,9 @@ namespace G200_configuration_tool.Tests
             Form screen = MainWindow.Screen<IdentifyFlite_Admin>();
             MainWindow.Control<TextBox>(screen, "txt_SerialNumber_Test").Text = "0a1b2c3d4e05";
             MainWindow.Control<Button>(screen, "btn_Wink_Test").PerformClick();
-            MainWindow.Pump(300);
-            Assert.Contains("WINK,0A1B2C3D4E05", MainWindow.Commands());
+            Assert.Equal("WINK,0A1B2C3D4E05", MainWindow.WaitFor("WINK"));
             MainWindow.Frame.parseData("WINKOK,7");
-            MainWindow.Pump(300);
+            MainWindow.WaitUntil(() => MainWindow.Text(screen, "lbl_Status_test") == "OK");
             Assert.Equal("OK", MainWindow.Text(screen, "lbl_Status_test"));
         }
 
