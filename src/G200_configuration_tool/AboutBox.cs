@@ -20,7 +20,7 @@ namespace G200_configuration_tool
         {
             InitializeComponent();
             Assembly assembly = Assembly.GetExecutingAssembly();
-            lbl_Product.Text = GetAttribute<AssemblyProductAttribute>(assembly).Product;
+            lbl_Product.Text = Application.ProductName;
             lbl_Version.Text = "Version " + assembly.GetName().Version.ToString();
             lbl_Copyright.Text = GetAttribute<AssemblyCopyrightAttribute>(assembly).Copyright;
             lbl_Description.Text = GetAttribute<AssemblyDescriptionAttribute>(assembly).Description;

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace G200_configuration_tool
@@ -16,7 +15,7 @@ namespace G200_configuration_tool
         public SplashForm()
         {
             InitializeComponent();
-            lbl_Product.Text = ((AssemblyProductAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyProductAttribute))).Product;
+            lbl_Product.Text = Application.ProductName;
         }
 
         /// <summary>
