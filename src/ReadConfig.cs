@@ -549,9 +549,9 @@ namespace G200_configuration_tool
             {
                 if (!Global.ComConfig.Equals(Global.ComConfig_ref))
                     return false;
-                if (!Equals_internal_ref())
-                    return false;
             }
+            if (!Equals_internal_ref())
+                return false;
             return true;
         }
         /*********************************************************************************/

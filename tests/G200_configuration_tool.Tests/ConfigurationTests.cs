@@ -98,6 +98,10 @@ namespace G200_configuration_tool.Tests
             ReadFromG200("G200M");
             Global.ctl_byte[8].inrush = 3;
             Assert.False(ReadConfig.IsG200UpToDate());
+
+            ReadFromG200("G2MGPRS");
+            Global.local_alarm_tss[1]++;
+            Assert.False(ReadConfig.IsG200UpToDate());
         }
 
         [Fact]
