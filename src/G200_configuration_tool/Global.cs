@@ -431,6 +431,10 @@ namespace G200_configuration_tool
 
         public static DialogResult ShowMessageBox(string message, string title, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
+            // Mono's X11 driver is not safe for windows made on two threads at once: a box asked from another thread is shown on the main window's thread
+            Form mainFrame = Application.OpenForms["G200MainFrame"];
+            if (mainFrame != null && mainFrame.InvokeRequired)
+                return (DialogResult)mainFrame.Invoke(new Func<DialogResult>(() => ShowMessageBox(message, title, buttons, icon)));
             Form form1 = new Form();
             form1.Size = new Size(1, 1);
             form1.StartPosition = FormStartPosition.Manual;

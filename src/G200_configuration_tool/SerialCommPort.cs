@@ -139,7 +139,9 @@ namespace G200_configuration_tool
                                 if (this.isEventClosed == false && this.Equals(null) == false && IsOpen == true && CtsHolding == true) {
                                     try {   
                                             /* SerialPort method to read the data from serial port */
-                                            strInput = this.ReadLine();
+                                            // Mono: closing the port does not end a read blocked on it, so read a line once it has begun to arrive
+                                            if (BytesToRead > 0)
+                                                strInput = this.ReadLine();
                                         
                                     } catch (Exception ex) {
                                         Console.WriteLine( ex.Message );

@@ -144,7 +144,7 @@ namespace G200_configuration_tool
             Thread.Sleep(WINK_RSSI_SHOW_DELAY);
             InitializeComponent();
             // Mono: an MDI child both maximized and docked Fill resizes itself without end (grey, frozen window); maximized, it fills the client anyway
-            Controls.OfType<MdiClient>().First().ControlAdded += (s, e) => e.Control.VisibleChanged += (s2, e2) => { if (((Form)s2).WindowState == FormWindowState.Maximized) ((Form)s2).Dock = DockStyle.None; };
+            Controls.OfType<MdiClient>().First().ControlAdded += new ControlEventHandler(this.MdiClient_ControlAdded);
             menuStrip.Renderer = new MyRenderer();
             o_G200Master = G200Master.InstanceCreation();
             o_G200Master.initializeAllObjects();
@@ -376,6 +376,23 @@ namespace G200_configuration_tool
             this.Notify += new EventHandler(frm_Saveconf.NotifyHandler);
             frm_Saveconf.MyCommand += new SaveConfiguration_form.MyDelegate(MainForm_MyCommand);
             frm_Saveconf.Show();
+        }
+        private void MdiClient_ControlAdded(object sender, ControlEventArgs e)
+        {
+            e.Control.VisibleChanged += new EventHandler(this.MdiChild_VisibleChanged);
+            ((Form)e.Control).FormClosed += new FormClosedEventHandler(this.MdiChild_FormClosed);
+        }
+        private void MdiChild_VisibleChanged(object sender, EventArgs e)
+        {
+            if (((Form)sender).WindowState == FormWindowState.Maximized)
+                ((Form)sender).Dock = DockStyle.None;
+        }
+        private void MdiChild_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // A closed screen takes no more notifications (Mono: the Text of a closed MDI child throws in its MDI manager)
+            foreach (Delegate handler in (cx == null ? new Delegate[0] : cx.GetInvocationList()))
+                if (handler.Target == sender)
+                    this.Notify -= (EventHandler)handler;
         }
         private bool MdiChildClose()  //Destroy all MDI children
         {
@@ -1945,6 +1962,7 @@ namespace G200_configuration_tool
                 }
 
                 Global.ShowMessageBox(mess, caption, MessageBoxButtons.OK, icon);
+                CheckConfigvalidity();
                 if (result != 0)
                 {
                     SetStat(STAT_START);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace G200_configuration_tool.Tests
@@ -66,6 +67,28 @@ namespace G200_configuration_tool.Tests
             Assert.Equal(flite, Global.c_flite);
             Assert.Equal(ctl, Global.ctl_byte[2]);
             Assert.True(ReadConfig.IsG200UpToDate());
+        }
+
+        [Fact]
+        public void LanguageSwitchesAfterASaveHasEnded()
+        {
+            MainWindow.Connect("G2DGPRS");
+            MainWindow.Click("saveConfigurationToolStripMenuItem");
+            for (int seq = 0; seq < Global.Ack.MaxSeq; seq++)
+                MainWindow.Frame.parseData(string.Format("RECCONFIGACK,{0:X2},0", seq));
+            MainWindow.Frame.parseData("WRITECONFIGACK,0,0");
+            // the save result box is answered OK
+            var answer = new Timer { Interval = 100, Enabled = true };
+            answer.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.DialogResult = DialogResult.OK; };
+            MainWindow.WaitUntil(() => !MainWindow.Frame.MdiChildren.OfType<SaveConfiguration_form>().Any());
+            answer.Dispose();
+            Assert.Empty(MainWindow.Frame.MdiChildren.OfType<SaveConfiguration_form>());
+
+            ToolStripMenuItem language = MainWindow.Menu("languageToolStripMenuItem");
+            language.DropDownItems.Cast<ToolStripItem>().Single(i => (string)i.Tag == "FR").PerformClick();
+            Assert.Equal("Paramètres", MainWindow.Menu("settingsToolStripMenuItem").Text);
+            language.DropDownItems.Cast<ToolStripItem>().Single(i => (string)i.Tag == "EN").PerformClick();
+            Assert.Equal("Settings", MainWindow.Menu("settingsToolStripMenuItem").Text);
         }
 
         [Fact]
