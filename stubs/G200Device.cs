@@ -151,12 +151,16 @@ namespace G200Stub
                         break;
                     case "DATEHALT":
                         haltedAt = haltedAt ?? Now();
+                        SendStates();
                         break;
                     case "NOSERIE":
                         if (p[1] == "01")
                             Scan();
                         else
+                        {
                             StoreTable(FromHex(p[2]), FromHex(p[3]));
+                            SendStates();
+                        }
                         break;
                     case "WINK":
                         Wink(FromHex(p[1]));
@@ -168,15 +172,21 @@ namespace G200Stub
                         Measure();
                         break;
                     case "GPI":
+                        bool answered = false;
                         for (int i = 0; i < 9; i++)
                         {
                             Flite f = Find(table[i]);
-                            if (f != null)
-                                Send(string.Format("INFOCOM,{0:X2},{1}", i, ToHex(new[] { 0, f.Emitted, f.EmitFailed, f.Responses, f.AppReplies, f.AppMessages, 0 }.Select(v => (byte)Math.Min(v, 255)).ToArray())));
+                            if (f == null)
+                                continue;
+                            answered = true;
+                            Send(string.Format("INFOCOM,{0:X2},{1}", i, ToHex(new[] { 0, f.Emitted, f.EmitFailed, f.Responses, f.AppReplies, f.AppMessages, 0 }.Select(v => (byte)Math.Min(v, 255)).ToArray())));
                         }
+                        if (!answered)
+                            SendStates();
                         break;
                     case "CLEANEED":
                         events.Clear();
+                        Send("EEDMAX,00,00");
                         break;
                     case "ATCOMMAND":
                         string at = Encoding.ASCII.GetString(FromHex(p[1]).TakeWhile(c => c != 0).ToArray());
