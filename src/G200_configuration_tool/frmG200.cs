@@ -390,7 +390,9 @@ namespace G200_configuration_tool
         private void MdiChild_FormClosed(object sender, FormClosedEventArgs e)
         {
             // A closed screen takes no more notifications (Mono: the Text of a closed MDI child throws in its MDI manager)
-            foreach (Delegate handler in (cx == null ? new Delegate[0] : cx.GetInvocationList()))
+            if (cx == null)
+                return;
+            foreach (Delegate handler in cx.GetInvocationList())
                 if (handler.Target == sender)
                     this.Notify -= (EventHandler)handler;
         }
