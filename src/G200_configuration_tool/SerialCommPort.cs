@@ -101,6 +101,9 @@ namespace G200_configuration_tool
                     }                    
                 } catch (Exception ex) {
                     Console.WriteLine( ex.Message );
+                } finally {
+                    // a line that went away fails the discards: close the port all the same, so that it can be opened again
+                    if (IsOpen) Close();
                 }
             } // if()
             return true;
@@ -157,10 +160,10 @@ namespace G200_configuration_tool
                                     o_G200Master.getResponseQueueObject().StoreData(strInput);
                                 }
 
-                                Thread.Sleep(5);
                             } catch (Exception ex) {
                                 Console.WriteLine( ex.Message );
                             }
+                            Thread.Sleep(5);
                         } // if (IsOpen == true)
 
                     } // if()

@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.InteropServices;
+using Xunit;
+
+namespace G200_configuration_tool.Tests
+{
+    public class SerialPortTests
+    {
+        [DllImport("libc")] static extern int posix_openpt(int flags);
+        [DllImport("libc")] static extern int grantpt(int fd);
+        [DllImport("libc")] static extern int unlockpt(int fd);
+        [DllImport("libc")] static extern IntPtr ptsname(int fd);
+        [DllImport("libc")] static extern int close(int fd);
+
+        // a pseudo-terminal stands for the USB-serial adapter: the tool opens its line, closing the other end unplugs it
+        static int Plug()
+        {
+            int adapter = posix_openpt(0x102);   // O_RDWR | O_NOCTTY
+            grantpt(adapter);
+            unlockpt(adapter);
+            Properties.Settings.Default.ComPort = Marshal.PtrToStringAnsi(ptsname(adapter));
+            return adapter;
+        }
+
+        [Fact]
+        public void PortOfAnUnpluggedAdapterIsClosedSoThatAnotherOpens()
+        {
+            G200MainFrame frame = MainWindow.Frame;   // the main window starts the tool's serial port
+            G200Master master = G200Master.InstanceCreation();
+            SerialCommPort port = master.getCommObject();
+            try
+            {
+                int adapter = Plug();
+                Assert.True(port.openSerialPort());
+                close(adapter);
+                // the port check finds the port gone and closes it, though its buffers can no longer be discarded
+                MainWindow.WaitUntil(() => !port.IsOpen);
+                Assert.False(port.IsOpen);
+
+                Plug();
+                Assert.True(port.openSerialPort());
+            }
+            finally
+            {
+                master.closeCommPort();
+                Properties.Settings.Default.ComPort = "COM0";
+            }
+        }
+    }
+}
