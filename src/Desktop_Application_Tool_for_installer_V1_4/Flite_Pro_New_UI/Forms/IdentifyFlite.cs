@@ -104,7 +104,10 @@ namespace G200_configuration_tool
                 else
                 {
                     tmpStr = _languageFormat != null ? _languageFormat.getString("IF_RSSI") : "RSSI";
-                    updateControl(tmpStr, btn_RSSI_Array[controlID]);
+                    foreach (Button btnRSSI in btn_RSSI_Array)
+                    {
+                        updateControl(tmpStr, btnRSSI);
+                    }
                 }
             }
             else if (actionID == 2)//Wink button
@@ -116,7 +119,10 @@ namespace G200_configuration_tool
                 else
                 {
                     tmpStr = _languageFormat != null ? _languageFormat.getString("wink") : "WINK";
-                    updateControl(tmpStr, btn_WINK_Array[controlID]);
+                    foreach (Button btnWink in btn_WINK_Array)
+                    {
+                        updateControl(tmpStr, btnWink);
+                    }
                 }
             }
             else if (actionID == 3)//Status label
@@ -127,7 +133,10 @@ namespace G200_configuration_tool
                 }
                 else
                 {
-                    updateControl(" ", lbl_status_Array[controlID]);
+                    foreach (Label lblStatus in lbl_status_Array)
+                    {
+                        updateControl(" ", lblStatus);
+                    }
                 }
             }
             else if (actionID == 4)//Identify flite textbox
