@@ -179,7 +179,10 @@ namespace G200_configuration_tool
 				else
 				{
 					local_str = this._languageFormat != null ? this._languageFormat.getString("wink") : "WINK";
-					updateTextControl(local_str, btn_WINK_Array[controlID]);
+					foreach (Button btn in btn_WINK_Array)
+					{
+						updateTextControl(local_str, btn);
+					}
 				}
 			}
 			else if (actionID == 3)
@@ -194,7 +197,10 @@ namespace G200_configuration_tool
 				}
 				else
 				{
-					updateTextControl(" ", lbl_status_Array[controlID]);
+					foreach (Label lbl in lbl_status_Array)
+					{
+						updateTextControl(" ", lbl);
+					}
 				}
 			}
 		}
