@@ -276,6 +276,7 @@ namespace G200_configuration_tool
         {
             try {
                 this._shutdownEvent.Set();
+                this._pauseEvent.Set();
             } catch (Exception ex) {
                 Console.WriteLine(ex.Message);
             }
@@ -342,6 +343,7 @@ namespace G200_configuration_tool
         {
             try {
                 this._shutdownEvent_portCheck.Set();
+                this._pauseEvent_portCheck.Set();
             } catch (Exception ex) {
                 Console.WriteLine(ex.Message);
             }
