@@ -11,6 +11,7 @@ namespace G200_configuration_tool
         private System.ComponentModel.IContainer components = null;
         private PictureBox pb_Logo;
         private Label lbl_Product;
+        private volatile bool closeRequested;
 
         public SplashForm()
         {
@@ -23,11 +24,26 @@ namespace G200_configuration_tool
         /// </summary>
         public void CloseSplash()
         {
-            if (IsDisposed)
+            closeRequested = true;
+            if (IsDisposed || !IsHandleCreated)
                 return;
-            if (InvokeRequired)
-                Invoke((MethodInvoker)delegate () { Close(); });
-            else
+            try
+            {
+                if (InvokeRequired)
+                    Invoke((MethodInvoker)delegate () { if (!IsDisposed) Close(); });
+                else
+                    Close();
+            }
+            catch (InvalidOperationException)
+            {
+                // the splash closed itself on its own thread in the meantime
+            }
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (closeRequested)
                 Close();
         }
 
