@@ -52,7 +52,7 @@ namespace G200_configuration_tool
             {
                 try
                 {
-                    s = res_man.GetString(inputString, this.cul);
+                    s = res_man.GetString(inputString, this.cul) ?? defaultString;
                 }
                 catch (Exception e)
                 {
@@ -75,7 +75,7 @@ namespace G200_configuration_tool
             {
                 try
                 {
-                    s = res_man.GetString(inputString, this.cul);
+                    s = res_man.GetString(inputString, this.cul) ?? (inputString + ": not def");
                 }
                 catch (Exception e)
                 {
