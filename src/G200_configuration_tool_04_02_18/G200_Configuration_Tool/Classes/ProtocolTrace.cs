@@ -160,6 +160,11 @@ namespace G200_configuration_tool
 
         public static void ClearQueue()
         {
+            if (ProtocolTraceQueue == null)
+            {
+                return;
+            }
+
             lock (TraceQueueLock)
             {
                 ProtocolTraceQueue.Clear();
