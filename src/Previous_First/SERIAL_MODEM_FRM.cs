@@ -220,7 +220,7 @@ namespace G200_configuration_tool
             DTRDelay_numericUpDown.Value = (Global.ComConfig.t_dtr_rts * DelaysConversionFactor);
             MesRTSDelay_numericUpDown.Value = (Global.ComConfig.t_mes_rts * DelaysConversionFactor);
             RTSDelay_numericUpDown.Value = (Global.ComConfig.t_rts_mes * DelaysConversionFactor);
-            CTSDelay_numericUpDown.Value = (Global.ComConfig.t_rts_cts * DelaysConversionFactor);
+            CTSDelay_numericUpDown.Value = Math.Max(CTSDelay_numericUpDown.Minimum, (Global.ComConfig.t_rts_cts * DelaysConversionFactor));
         }
 
         private void UpdateConfigParam()
