@@ -156,7 +156,7 @@ namespace G200_configuration_tool
             {
                 if (Global.c_flite.logical_adr[i] == 0)
                 {
-                    for (j = i; j < 9; j++)
+                    for (j = 0; j < 9; j++)
                     {
                         flag = true;
                         for (k = 0; k < 6; k++)

@@ -40,6 +40,19 @@ namespace G200_configuration_tool.Tests
         }
 
         [Fact]
+        public void IdentificationScreenKeepsAnUnmappedFliteInAFreeSlotBeforeIt()
+        {
+            MainWindow.Connect("G200M");
+            // flite 1 has logical address 9, the flite last in the table has none: the only free slots lie before it
+            Global.c_flite.physical_adr[0] = Address1.HexToBytes();
+            Global.c_flite.logical_adr[0] = 9;
+            Global.c_flite.physical_adr[8] = Address2.HexToBytes();
+            MainWindow.Click("identificationToolStripMenuItem");
+            Assert.Equal(Address2, Global.ToHex(Global.c_flite.physical_adr[0]));
+            Assert.Equal(Address1, Global.ToHex(Global.c_flite.physical_adr[8]));
+        }
+
+        [Fact]
         public void FliteMonitoringShowsTheCurrentsAndStatesTheG200Reports()
         {
             MainWindow.Connect("G200M");
