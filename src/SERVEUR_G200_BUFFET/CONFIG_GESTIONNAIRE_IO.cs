@@ -31,6 +31,7 @@ namespace G200_configuration_tool
             {
                 queueReadWriteThread[i] = new Thread(new ThreadStart(this.ThreadProc));
                 queueReadWriteThread[i].Name = new string(Convert.ToChar(i + 65), 1);
+                queueReadWriteThread[i].IsBackground = true;
                 queueReadWriteThread[i].Start();
                 this.PauseIOoperation();
             }
@@ -68,7 +69,7 @@ namespace G200_configuration_tool
         {
             try
             {
-                rwl.AcquireReaderLock(timeOut);
+                rwl.AcquireWriterLock(timeOut);
                 try
                 {
                     if (o_G200Master.getResponseQueueObject().getCount() != 0)
@@ -93,7 +94,7 @@ namespace G200_configuration_tool
                             {
                                 eol = tmpData1.IndexOfAny(cr_lf, index);
                                 
-                                if (eol > 0)
+                                if (eol >= 0)
                                 {
                                     string str = tmpData1.Substring(index, eol - index);
                                     
@@ -122,7 +123,7 @@ namespace G200_configuration_tool
 
                 finally
                 {
-                    rwl.ReleaseReaderLock();
+                    rwl.ReleaseWriterLock();
                 }
             }
             catch (System.ApplicationException)
@@ -189,6 +190,7 @@ namespace G200_configuration_tool
             try
             {
                 _shutdownEvent.Set();
+                _pauseEvent.Set();
                 Console.WriteLine("Thread Stopped ");
             }
             catch (Exception exc)

@@ -11,6 +11,7 @@ namespace G200_configuration_tool.Tests
         [DllImport("libc")] static extern int unlockpt(int fd);
         [DllImport("libc")] static extern IntPtr ptsname(int fd);
         [DllImport("libc")] static extern int close(int fd);
+        [DllImport("libc")] static extern int write(int fd, byte[] buffer, int count);
 
         // a pseudo-terminal stands for the USB-serial adapter: the tool opens its line, closing the other end unplugs it
         static int Plug()
@@ -42,6 +43,30 @@ namespace G200_configuration_tool.Tests
             }
             finally
             {
+                master.closeCommPort();
+                Properties.Settings.Default.ComPort = "COM0";
+            }
+        }
+
+        [Fact]
+        public void FramesAfterABlankLineFromTheG200AreRead()
+        {
+            G200MainFrame frame = MainWindow.Frame;
+            G200Master master = G200Master.InstanceCreation();
+            try
+            {
+                int adapter = Plug();
+                Assert.True(master.openCommPort());
+                master.startG200IOThread();
+                Appfields app = System.Array.Find(Global.AvailableVersions, v => v.TagApp == "G2IEC");
+                byte[] lines = System.Text.Encoding.ASCII.GetBytes(string.Format("\r\nAPP,{0},{1:X2},{2},{3}\r\n", app.TagApp, app.ConfVersion, app.Equipement, app.StrVersion));
+                write(adapter, lines, lines.Length);
+                MainWindow.WaitUntil(() => Global.G200AppFields.TagApp == "G2IEC");
+                Assert.Equal("G2IEC", Global.G200AppFields.TagApp);
+            }
+            finally
+            {
+                master.PauseG200IOThread();
                 master.closeCommPort();
                 Properties.Settings.Default.ComPort = "COM0";
             }
