@@ -378,7 +378,8 @@ namespace G200_configuration_tool
 		/// </summary>
 		public static void ClearQueue()
 		{
-			FliteTraceQueue.Clear();
+			if (FliteTraceQueue != null)
+				FliteTraceQueue.Clear();
 		}
 
 		/// <summary>
